@@ -1,0 +1,6 @@
+namespace ItemControl
+{
+    public class Item
+    {
+    }
+}
