@@ -12,7 +12,7 @@ public class Tests : UIInf, GameDataInf, IOpenTresureBox
     int depth = -1;
     Item[] items;
 
-    public void ShowAlertTip(string message) => got = message;
+    public void ShowAlertTip(string message) { }
     public void ShowPanel(string panelName, int depth) => this.depth = depth;
     public GameObject getPanel(string panelName) => null;
     public void showNotePanel(NOTE_FROM from, NOTE_REASON reason, string data) => got = data;
